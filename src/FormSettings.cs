@@ -4,6 +4,7 @@ using System.Drawing;
 using System.Text.RegularExpressions;
 using System.Windows.Forms;
 using RenleBex.Text;
+using LTEWatch.Properties;
 
 namespace RenleBex
 {

@@ -1,0 +1,9 @@
+/*
+ * One reading kept by DataList.
+ */
+namespace RenleBex
+{
+    class DataContainer
+    {
+    }
+}
