@@ -20,9 +20,11 @@ namespace Ini
                 string cLine = line.Trim();
                 if (cLine.StartsWith("[") && cLine.EndsWith("]"))
                     section = cLine.Substring(1, cLine.Length - 2).Trim();
-                else if (cLine.Contains("=") && !cLine.StartsWith(";"))
-                    values[section + "\n" + cLine.Substring(0, cLine.IndexOf('=')).Trim()] =
-                        cLine.Substring(cLine.IndexOf('=') + 1).Trim();
+                else if (cLine.IndexOf('=') > 0 && !cLine.StartsWith(";"))
+                {
+                    int equals = cLine.IndexOf('=');
+                    values[section + "\n" + cLine.Substring(0, equals).Trim()] = cLine.Substring(equals + 1).Trim();
+                }
             }
         }
 
