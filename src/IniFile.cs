@@ -18,13 +18,11 @@ namespace Ini
             foreach (string line in File.ReadAllLines(INIPath))
             {
                 string cLine = line.Trim();
+                int equals = cLine.IndexOf('=');
                 if (cLine.StartsWith("[") && cLine.EndsWith("]"))
                     section = cLine.Substring(1, cLine.Length - 2).Trim();
-                else if (cLine.IndexOf('=') > 0 && !cLine.StartsWith(";"))
-                {
-                    int equals = cLine.IndexOf('=');
+                else if (equals > 0 && !cLine.StartsWith(";"))
                     values[section + "\n" + cLine.Substring(0, equals).Trim()] = cLine.Substring(equals + 1).Trim();
-                }
             }
         }
 
