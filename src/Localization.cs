@@ -10,12 +10,17 @@ namespace RenleBex.Text
 {
     static class Localization
     {
+        /// <summary>
+        /// The folder beside the program that holds each language's texts and flag picture.
+        /// </summary>
+        public static readonly string LangPath = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "lang");
+
         private static IniFile langFile;
         private static string languageId;
 
         public static void UpdateLanguage(string prefix)
         {
-            langFile = new IniFile(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "lang", prefix + ".ini"));
+            langFile = new IniFile(Path.Combine(LangPath, prefix + ".ini"));
             languageId = prefix;
         }
 

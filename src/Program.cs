@@ -33,9 +33,8 @@ namespace RenleBex
             ColorContainer.Add(new graphColor("Orange", Color.Orange));
             ColorContainer.Add(new graphColor("Purple", Color.Purple));
 
-            string langPath = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "lang");
-            LanguageContainer.Add(new Language("Deutsch", "de-DE", File.ReadAllBytes(Path.Combine(langPath, "de-DE.png"))));
-            LanguageContainer.Add(new Language("English", "en-US", File.ReadAllBytes(Path.Combine(langPath, "en-US.png"))));
+            LanguageContainer.Add(new Language("Deutsch", "de-DE", File.ReadAllBytes(Path.Combine(Localization.LangPath, "de-DE.png"))));
+            LanguageContainer.Add(new Language("English", "en-US", File.ReadAllBytes(Path.Combine(Localization.LangPath, "en-US.png"))));
 
             Localization.UpdateLanguage(Settings.Default.Language);
         }
