@@ -71,6 +71,34 @@ namespace LTEWatch.Tests
         }
 
         [Fact]
+        public void ColourListsDrawTheirEntryWithTheirBarsOpacity()
+        {
+            using (FormSettings form = new FormSettings())
+            {
+                TrackBar main = Find<TrackBar>(form, "trackMainColorOpacity");
+                main.Value = main.Minimum;
+                Find<TrackBar>(form, "trackPingColorOpacity").Value = 255;
+                int faded = 255 - main.Minimum;
+                Assert.Equal(new[] { 255, faded, faded }, DrawnSquare(form, "comboBoxFirstColor"));
+                Assert.Equal(new[] { 255, faded, faded }, DrawnSquare(form, "comboBoxSecondColor"));
+                Assert.Equal(new[] { 255, 0, 0 }, DrawnSquare(form, "comboBoxPingColor"));
+            }
+        }
+
+        /// <summary>Has the list draw its entry 1 (Red) on white and reads the middle of its square.</summary>
+        private static int[] DrawnSquare(FormSettings form, string list)
+        {
+            using (Bitmap bmp = new Bitmap(260, 16))
+            using (Graphics g = Graphics.FromImage(bmp))
+            {
+                Call(form, "ComboBox1_DrawItem", Find<ComboBox>(form, list), new DrawItemEventArgs(g, form.Font,
+                    new Rectangle(0, 0, 260, 16), 1, DrawItemState.None, Color.Black, Color.White));
+                Color c = bmp.GetPixel(10, 8);
+                return new int[] { c.R, c.G, c.B };
+            }
+        }
+
+        [Fact]
         public void SaveStoresEveryField()
         {
             using (FormSettings form = new FormSettings())
