@@ -77,8 +77,9 @@ namespace RenleBex
 
 
             Rectangle imgRect = new Rectangle(16, 22, 32, 32);
-            // Draw image
-            e.Graphics.DrawIcon(ico, imgRect);
+            // Draw image, where there is one
+            if (ico != null)
+                e.Graphics.DrawIcon(ico, imgRect);
         }
 
         /// <summary>

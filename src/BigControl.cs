@@ -76,10 +76,16 @@ namespace RenleBex
 
         protected override void OnPaint(PaintEventArgs e)
         {
+            // A zero size has nothing to draw
+            if (ClientSize.Width == 0 || ClientSize.Height == 0)
+                return;
+
             // Make the off-screen bitmap
-            if (off_screen == null)
+            if (off_screen == null || off_screen.Size != ClientSize)
             {
-                // Created once, at the client size of the first paint, and reused after that.
+                // Created at the client size of the first paint, and again whenever that size changes.
+                if (off_screen != null)
+                    off_screen.Dispose();
                 off_screen = new Bitmap(ClientSize.Width, ClientSize.Height);
             }
 

@@ -111,10 +111,16 @@ namespace RenleBex
 
         protected override void OnPaint(PaintEventArgs e)
         {
+            // A zero size has nothing to draw
+            if (ClientSize.Width == 0 || ClientSize.Height == 0)
+                return;
+
             // Make the off-screen bitmap
-            if (off_screen == null)
+            if (off_screen == null || off_screen.Size != ClientSize)
             {
-                // Created once, at the client size of the first paint, and reused after that.
+                // Created at the client size of the first paint, and again whenever that size changes.
+                if (off_screen != null)
+                    off_screen.Dispose();
                 off_screen = new Bitmap(ClientSize.Width, ClientSize.Height);
             }
 
@@ -146,7 +152,7 @@ namespace RenleBex
 
                     // Zeichne Icon
                     if (icon != null)
-                        gr.DrawIconUnstretched(icon, new Rectangle(16, 8, 1, 1));
+                        gr.DrawIconUnstretched(icon, new Rectangle(16, 8, icon.Width, icon.Height));
                 }
             }
 

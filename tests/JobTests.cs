@@ -3,6 +3,7 @@ using System.Drawing;
 using System.Globalization;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Runtime.Serialization.Json;
 using System.Text;
 using System.Windows.Forms;
@@ -150,6 +151,15 @@ namespace LTEWatch.Tests
                     "'Build time: 'd/M/yyyy HH:mm:ss", CultureInfo.InvariantCulture);
                 DateTime written = File.GetLastWriteTime(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "LTEWatch.exe"));
                 Assert.InRange((written - built).TotalHours, -14, 14);
+
+                // Without its icon, as when extracting it fails, the dialog still paints.
+                typeof(About).GetField("ico", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(about, null);
+                using (Bitmap bmp = new Bitmap(400, 300))
+                using (Graphics g = Graphics.FromImage(bmp))
+                {
+                    Call(about, "NoticePaint", about, new PaintEventArgs(g, about.ClientRectangle));
+                    Assert.Equal(Color.FromArgb(241, 245, 251).ToArgb(), bmp.GetPixel(5, 250).ToArgb());
+                }
             }
         }
 
@@ -186,6 +196,16 @@ namespace LTEWatch.Tests
                     Assert.True(font.Size > 5);
                     Assert.True(extent.Width <= 200 && extent.Height <= 60);
                 }
+
+                control.Size = new Size(300, 90);
+                using (Bitmap larger = new Bitmap(300, 90))
+                using (Graphics lg = Graphics.FromImage(larger))
+                {
+                    Call(control, "OnPaint", new PaintEventArgs(lg, control.ClientRectangle));
+                    Assert.Equal(Color.FromArgb(38, 38, 38).ToArgb(), larger.GetPixel(299, 89).ToArgb());
+                }
+                control.Size = new Size(0, 0);
+                Call(control, "OnPaint", new PaintEventArgs(g, control.ClientRectangle));
             }
         }
 

@@ -66,6 +66,29 @@ namespace LTEWatch.Tests
             Assert.True(TopRed(b => Call(b, "OnMouseDown", new MouseEventArgs(MouseButtons.Left, 1, 5, 5, 0))) < 215);
         }
 
+        [Fact]
+        public void ButtonExFillsItsNewSizeAndShowsTheWholeIcon()
+        {
+            using (Bitmap red = new Bitmap(32, 32))
+            using (Graphics r = Graphics.FromImage(red))
+            using (ButtonEx button = new ButtonEx { Size = new Size(75, 68), Text = "General" })
+            using (Bitmap bmp = new Bitmap(90, 80))
+            using (Graphics g = Graphics.FromImage(bmp))
+            {
+                r.Clear(Color.Red);
+                button.SetIcon(Icon.FromHandle(red.GetHicon()));
+                Call(button, "OnPaint", new PaintEventArgs(g, button.ClientRectangle));
+                Assert.Equal(Color.Red.ToArgb(), bmp.GetPixel(40, 30).ToArgb());
+
+                button.Size = new Size(90, 80);
+                Call(button, "OnPaint", new PaintEventArgs(g, button.ClientRectangle));
+                Assert.True(bmp.GetPixel(85, 3).R > 230);
+
+                button.Size = new Size(0, 0);
+                Call(button, "OnPaint", new PaintEventArgs(g, button.ClientRectangle));
+            }
+        }
+
         /// <summary>
         /// The red part of the gradient near the button's top: 239 in the plain set, 207 in the
         /// blue one.
