@@ -64,16 +64,17 @@ namespace RenleBex
             // The order matters: a near-white base first, then a 4-pixel gradient band at y 192,
             // then a flat pale blue area from y 196 behind the close button, and the icon last at
             // the top left.
-            SolidBrush whiteBrush = new SolidBrush(Color.FromArgb(252, 252, 252, 252));
-            e.Graphics.FillRectangle(whiteBrush, ClientRectangle);
+            using (SolidBrush whiteBrush = new SolidBrush(Color.FromArgb(252, 252, 252, 252)))
+                e.Graphics.FillRectangle(whiteBrush, ClientRectangle);
 
             Rectangle gradientRect = new Rectangle(0, 192, 400, 4);
-            LinearGradientBrush blueGradient = new LinearGradientBrush(gradientRect,
+            using (LinearGradientBrush blueGradient = new LinearGradientBrush(gradientRect,
                Color.FromArgb(204, 217, 234), Color.FromArgb(241, 245, 251),
-               LinearGradientMode.Vertical);
-            e.Graphics.FillRectangle(blueGradient, gradientRect);
+               LinearGradientMode.Vertical))
+                e.Graphics.FillRectangle(blueGradient, gradientRect);
 
-            e.Graphics.FillRectangle(new SolidBrush(Color.FromArgb(241, 245, 251)), new Rectangle(0, 196, 400, 300));
+            using (SolidBrush paleBlueBrush = new SolidBrush(Color.FromArgb(241, 245, 251)))
+                e.Graphics.FillRectangle(paleBlueBrush, new Rectangle(0, 196, 400, 300));
 
 
             Rectangle imgRect = new Rectangle(16, 22, 32, 32);

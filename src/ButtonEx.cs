@@ -135,20 +135,21 @@ namespace RenleBex
                 // Inset by one pixel on every side so the fill does not cover the border.
                 Rectangle rect = new Rectangle(1, 1, ClientRectangle.Width - 2, ClientRectangle.Height - 2);
 
-                LinearGradientBrush back_grad_brush = new LinearGradientBrush(rect, back_brush.First, back_brush.Second, LinearGradientMode.Vertical);
-                LinearGradientBrush selected_grad_brush = new LinearGradientBrush(rect, selected_brush.First, selected_brush.Second, LinearGradientMode.Vertical);
-
-                gr.FillRectangle(pushed || isSelected ? selected_grad_brush : back_grad_brush, rect);
+                using (LinearGradientBrush back_grad_brush = new LinearGradientBrush(rect, back_brush.First, back_brush.Second, LinearGradientMode.Vertical))
+                using (LinearGradientBrush selected_grad_brush = new LinearGradientBrush(rect, selected_brush.First, selected_brush.Second, LinearGradientMode.Vertical))
+                    gr.FillRectangle(pushed || isSelected ? selected_grad_brush : back_grad_brush, rect);
 
                 // Draw the text
                 if (!String.IsNullOrEmpty(Text))
                 {
-                    Font font = new Font("Verdana", 7.8f);
-                    SizeF sizef = gr.MeasureString(Text, font);
-                    // Centred horizontally, with the bottom of the text 4 pixels above the
-                    // control's bottom edge. The icon is drawn only when there is text.
-                    gr.DrawString(Text, font, text_brush, ((ClientSize.Width - sizef.Width) / 2),
-                        ClientSize.Height - sizef.Height - 4);
+                    using (Font font = new Font("Verdana", 7.8f))
+                    {
+                        SizeF sizef = gr.MeasureString(Text, font);
+                        // Centred horizontally, with the bottom of the text 4 pixels above the
+                        // control's bottom edge. The icon is drawn only when there is text.
+                        gr.DrawString(Text, font, text_brush, ((ClientSize.Width - sizef.Width) / 2),
+                            ClientSize.Height - sizef.Height - 4);
+                    }
 
                     // Zeichne Icon
                     if (icon != null)

@@ -180,10 +180,11 @@ namespace RenleBex
 
             e.DrawBackground();
             Rectangle colorRect = new Rectangle(3, e.Bounds.Top + 2, e.Bounds.Height, e.Bounds.Height - 4);
-            e.Graphics.FillRectangle(new SolidBrush(cColor), colorRect);
-            Font rFont = new Font(comboBoxFirstColor.Font.Name, fontSize, FontStyle.Regular);
-            e.Graphics.DrawString(ColorContainer.GetText(e.Index), rFont, Brushes.Black,
-                new RectangleF(e.Bounds.X + colorRect.Width + 4, e.Bounds.Y - 1, e.Bounds.Width, e.Bounds.Height));
+            using (SolidBrush colorBrush = new SolidBrush(cColor))
+                e.Graphics.FillRectangle(colorBrush, colorRect);
+            using (Font rFont = new Font(comboBoxFirstColor.Font.Name, fontSize, FontStyle.Regular))
+                e.Graphics.DrawString(ColorContainer.GetText(e.Index), rFont, Brushes.Black,
+                    new RectangleF(e.Bounds.X + colorRect.Width + 4, e.Bounds.Y - 1, e.Bounds.Width, e.Bounds.Height));
             e.DrawFocusRectangle();
         }
         private void ComboBox2_DrawItem(object sender, DrawItemEventArgs e)
@@ -196,9 +197,9 @@ namespace RenleBex
             e.DrawBackground();
             Rectangle colorRect = new Rectangle(4, e.Bounds.Top + 2, 16, 11);
             e.Graphics.DrawImage(LanguageContainer.GetImage(e.Index), colorRect);
-            Font rFont = new Font(comboBoxFirstColor.Font.Name, fontSize, FontStyle.Regular);
-            e.Graphics.DrawString(LanguageContainer.GetText(e.Index), rFont, Brushes.Black,
-                new RectangleF(e.Bounds.X + colorRect.Width + 4, e.Bounds.Y - 1, e.Bounds.Width, e.Bounds.Height));
+            using (Font rFont = new Font(comboBoxFirstColor.Font.Name, fontSize, FontStyle.Regular))
+                e.Graphics.DrawString(LanguageContainer.GetText(e.Index), rFont, Brushes.Black,
+                    new RectangleF(e.Bounds.X + colorRect.Width + 4, e.Bounds.Y - 1, e.Bounds.Width, e.Bounds.Height));
             e.DrawFocusRectangle();
         }
 
