@@ -115,8 +115,8 @@ namespace RenleBex
             int secondsSince1970 = BitConverter.ToInt32(b, i + c_LinkerTimestampOffset);
             DateTime dt = new DateTime(1970, 1, 1, 0, 0, 0);
             dt = dt.AddSeconds(secondsSince1970);
-            // Adds the whole hours of the local UTC offset to turn the UTC value into local time.
-            dt = dt.AddHours(TimeZone.CurrentTimeZone.GetUtcOffset(dt).Hours);
+            // Adds the local UTC offset, minutes included, to turn the UTC value into local time.
+            dt = dt.Add(TimeZone.CurrentTimeZone.GetUtcOffset(dt));
             return dt;
         }
 
