@@ -226,6 +226,13 @@ namespace RenleBex
             Close();
         }
 
+        protected override void OnFormClosed(FormClosedEventArgs e)
+        {
+            // However the dialog is closed, the saved language is the one that stays.
+            Localization.UpdateLanguage(Settings.Default.Language);
+            base.OnFormClosed(e);
+        }
+
 
 
 
