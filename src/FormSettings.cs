@@ -222,7 +222,6 @@ namespace RenleBex
 
         private void btnAbort_Click(object sender, EventArgs e)
         {
-            Localization.UpdateLanguage(Settings.Default.Language);
             Close();
         }
 
