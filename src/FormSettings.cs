@@ -50,15 +50,15 @@ namespace RenleBex
         private CheckBox checkBoxWindowSave;
         private CheckBox checkBoxWindowTopMost;
         private Panel panelPingTool;
-        private GroupBox groupBox5;
-        private Label label13;
+        private GroupBox groupBoxPingTool;
+        private Label labelDescTraceDelay;
         private NumericUpDown numericTtl;
-        private Label label12;
+        private Label labelDescTtl;
         private NumericUpDown numericTimeOut;
-        private Label label11;
+        private Label labelDescTimeOut;
         private NumericUpDown numericTraceDelay;
         private NumericUpDown numericBufferSize;
-        private Label label14;
+        private Label labelDescBufferSize;
         private Label labelDescLang;
         private ComboBox comboBoxLang;
 
@@ -365,15 +365,15 @@ namespace RenleBex
             this.labelDescPingLineColor = new Label();
             this.comboBoxPingColor = new ComboBox();
             this.panelPingTool = new Panel();
-            this.groupBox5 = new GroupBox();
+            this.groupBoxPingTool = new GroupBox();
             this.numericBufferSize = new NumericUpDown();
-            this.label14 = new Label();
+            this.labelDescBufferSize = new Label();
             this.numericTtl = new NumericUpDown();
-            this.label12 = new Label();
+            this.labelDescTtl = new Label();
             this.numericTimeOut = new NumericUpDown();
-            this.label11 = new Label();
+            this.labelDescTimeOut = new Label();
             this.numericTraceDelay = new NumericUpDown();
-            this.label13 = new Label();
+            this.labelDescTraceDelay = new Label();
             this.btnPingTool = new ButtonEx();
             this.btnColors = new ButtonEx();
             this.btnGeneric = new ButtonEx();
@@ -388,7 +388,7 @@ namespace RenleBex
             this.groupBoxDiagramPingTool.SuspendLayout();
             ((ISupportInitialize)(this.trackPingColorOpacity)).BeginInit();
             this.panelPingTool.SuspendLayout();
-            this.groupBox5.SuspendLayout();
+            this.groupBoxPingTool.SuspendLayout();
             ((ISupportInitialize)(this.numericBufferSize)).BeginInit();
             ((ISupportInitialize)(this.numericTtl)).BeginInit();
             ((ISupportInitialize)(this.numericTimeOut)).BeginInit();
@@ -748,28 +748,28 @@ namespace RenleBex
             // 
             // panelPingTool
             // 
-            this.panelPingTool.Controls.Add(this.groupBox5);
+            this.panelPingTool.Controls.Add(this.groupBoxPingTool);
             this.panelPingTool.Location = new Point(3, 75);
             this.panelPingTool.Name = "panelPingTool";
             this.panelPingTool.Size = new Size(282, 200);
             this.panelPingTool.TabIndex = 11;
             // 
-            // groupBox5
+            // groupBoxPingTool
             // 
-            this.groupBox5.Controls.Add(this.numericBufferSize);
-            this.groupBox5.Controls.Add(this.label14);
-            this.groupBox5.Controls.Add(this.numericTtl);
-            this.groupBox5.Controls.Add(this.label12);
-            this.groupBox5.Controls.Add(this.numericTimeOut);
-            this.groupBox5.Controls.Add(this.label11);
-            this.groupBox5.Controls.Add(this.numericTraceDelay);
-            this.groupBox5.Controls.Add(this.label13);
-            this.groupBox5.Location = new Point(4, 6);
-            this.groupBox5.Name = "groupBox5";
-            this.groupBox5.Size = new Size(274, 118);
-            this.groupBox5.TabIndex = 6;
-            this.groupBox5.TabStop = false;
-            this.groupBox5.Text = "Ping Tool";
+            this.groupBoxPingTool.Controls.Add(this.numericBufferSize);
+            this.groupBoxPingTool.Controls.Add(this.labelDescBufferSize);
+            this.groupBoxPingTool.Controls.Add(this.numericTtl);
+            this.groupBoxPingTool.Controls.Add(this.labelDescTtl);
+            this.groupBoxPingTool.Controls.Add(this.numericTimeOut);
+            this.groupBoxPingTool.Controls.Add(this.labelDescTimeOut);
+            this.groupBoxPingTool.Controls.Add(this.numericTraceDelay);
+            this.groupBoxPingTool.Controls.Add(this.labelDescTraceDelay);
+            this.groupBoxPingTool.Location = new Point(4, 6);
+            this.groupBoxPingTool.Name = "groupBoxPingTool";
+            this.groupBoxPingTool.Size = new Size(274, 118);
+            this.groupBoxPingTool.TabIndex = 6;
+            this.groupBoxPingTool.TabStop = false;
+            this.groupBoxPingTool.Text = "Ping Tool";
             // 
             // numericBufferSize
             // 
@@ -782,14 +782,14 @@ namespace RenleBex
             this.numericBufferSize.TabIndex = 16;
             this.numericBufferSize.Value = new decimal(new int[] { 32, 0, 0, 0 });
             // 
-            // label14
+            // labelDescBufferSize
             // 
-            this.label14.AutoSize = true;
-            this.label14.Location = new Point(7, 94);
-            this.label14.Name = "label14";
-            this.label14.Size = new Size(58, 13);
-            this.label14.TabIndex = 15;
-            this.label14.Text = "Buffer Size";
+            this.labelDescBufferSize.AutoSize = true;
+            this.labelDescBufferSize.Location = new Point(7, 94);
+            this.labelDescBufferSize.Name = "labelDescBufferSize";
+            this.labelDescBufferSize.Size = new Size(58, 13);
+            this.labelDescBufferSize.TabIndex = 15;
+            this.labelDescBufferSize.Text = "Buffer Size";
             // 
             // numericTtl
             // 
@@ -801,14 +801,14 @@ namespace RenleBex
             this.numericTtl.TabIndex = 14;
             this.numericTtl.Value = new decimal(new int[] { 128, 0, 0, 0 });
             // 
-            // label12
+            // labelDescTtl
             // 
-            this.label12.AutoSize = true;
-            this.label12.Location = new Point(7, 69);
-            this.label12.Name = "label12";
-            this.label12.Size = new Size(98, 13);
-            this.label12.TabIndex = 13;
-            this.label12.Text = "TTL (Time To Live)";
+            this.labelDescTtl.AutoSize = true;
+            this.labelDescTtl.Location = new Point(7, 69);
+            this.labelDescTtl.Name = "labelDescTtl";
+            this.labelDescTtl.Size = new Size(98, 13);
+            this.labelDescTtl.TabIndex = 13;
+            this.labelDescTtl.Text = "TTL (Time To Live)";
             // 
             // numericTimeOut
             // 
@@ -821,14 +821,14 @@ namespace RenleBex
             this.numericTimeOut.TabIndex = 12;
             this.numericTimeOut.Value = new decimal(new int[] { 1000, 0, 0, 0 });
             // 
-            // label11
+            // labelDescTimeOut
             // 
-            this.label11.AutoSize = true;
-            this.label11.Location = new Point(7, 44);
-            this.label11.Name = "label11";
-            this.label11.Size = new Size(78, 13);
-            this.label11.TabIndex = 11;
-            this.label11.Text = "Timeout (in ms)";
+            this.labelDescTimeOut.AutoSize = true;
+            this.labelDescTimeOut.Location = new Point(7, 44);
+            this.labelDescTimeOut.Name = "labelDescTimeOut";
+            this.labelDescTimeOut.Size = new Size(78, 13);
+            this.labelDescTimeOut.TabIndex = 11;
+            this.labelDescTimeOut.Text = "Timeout (in ms)";
             // 
             // numericTraceDelay
             // 
@@ -841,14 +841,14 @@ namespace RenleBex
             this.numericTraceDelay.TabIndex = 10;
             this.numericTraceDelay.Value = new decimal(new int[] { 1000, 0, 0, 0 });
             // 
-            // label13
+            // labelDescTraceDelay
             // 
-            this.label13.AutoSize = true;
-            this.label13.Location = new Point(7, 19);
-            this.label13.Name = "label13";
-            this.label13.Size = new Size(98, 13);
-            this.label13.TabIndex = 9;
-            this.label13.Text = "Trace Delay (in ms)";
+            this.labelDescTraceDelay.AutoSize = true;
+            this.labelDescTraceDelay.Location = new Point(7, 19);
+            this.labelDescTraceDelay.Name = "labelDescTraceDelay";
+            this.labelDescTraceDelay.Size = new Size(98, 13);
+            this.labelDescTraceDelay.TabIndex = 9;
+            this.labelDescTraceDelay.Text = "Trace Delay (in ms)";
             // 
             // btnPingTool
             // 
@@ -924,8 +924,8 @@ namespace RenleBex
             this.groupBoxDiagramPingTool.PerformLayout();
             ((ISupportInitialize)(this.trackPingColorOpacity)).EndInit();
             this.panelPingTool.ResumeLayout(false);
-            this.groupBox5.ResumeLayout(false);
-            this.groupBox5.PerformLayout();
+            this.groupBoxPingTool.ResumeLayout(false);
+            this.groupBoxPingTool.PerformLayout();
             ((ISupportInitialize)(this.numericBufferSize)).EndInit();
             ((ISupportInitialize)(this.numericTtl)).EndInit();
             ((ISupportInitialize)(this.numericTimeOut)).EndInit();
