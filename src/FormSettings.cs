@@ -161,7 +161,7 @@ namespace RenleBex
             checkBoxWindowTopMost.Text =
               Localization.getString("LANG_Windowtopmost");
         }
-        private void ComboBox1_MeasureItem(object sender, MeasureItemEventArgs e)
+        private void comboBox_MeasureItem(object sender, MeasureItemEventArgs e)
         {
             e.ItemHeight = 16;
             e.ItemWidth = 260;
@@ -169,7 +169,7 @@ namespace RenleBex
 
 
 
-        private void ComboBox1_DrawItem(object sender, DrawItemEventArgs e)
+        private void comboBoxColor_DrawItem(object sender, DrawItemEventArgs e)
         {
 
 
@@ -187,7 +187,7 @@ namespace RenleBex
                     new RectangleF(e.Bounds.X + colorRect.Width + 4, e.Bounds.Y - 1, e.Bounds.Width, e.Bounds.Height));
             e.DrawFocusRectangle();
         }
-        private void ComboBox2_DrawItem(object sender, DrawItemEventArgs e)
+        private void comboBoxLang_DrawItem(object sender, DrawItemEventArgs e)
         {
 
 
@@ -203,14 +203,14 @@ namespace RenleBex
             e.DrawFocusRectangle();
         }
 
-        private void TrackBar1_ValueChanged(object sender, EventArgs e)
+        private void trackOpacity_ValueChanged(object sender, EventArgs e)
         {
             comboBoxFirstColor.Refresh();
             comboBoxSecondColor.Refresh();
             comboBoxPingColor.Refresh();
         }
 
-        private void ComboBox1_SelectedIndexChanged(object sender, EventArgs e)
+        private void comboBoxLang_SelectedIndexChanged(object sender, EventArgs e)
         {
             if (comboBoxLang.SelectedItem != null)
             {
@@ -491,9 +491,9 @@ namespace RenleBex
             this.comboBoxLang.Name = "comboBoxLang";
             this.comboBoxLang.Size = new Size(130, 21);
             this.comboBoxLang.TabIndex = 12;
-            this.comboBoxLang.DrawItem += new DrawItemEventHandler(this.ComboBox2_DrawItem);
-            this.comboBoxLang.MeasureItem += new MeasureItemEventHandler(this.ComboBox1_MeasureItem);
-            this.comboBoxLang.SelectedIndexChanged += new EventHandler(this.ComboBox1_SelectedIndexChanged);
+            this.comboBoxLang.DrawItem += new DrawItemEventHandler(this.comboBoxLang_DrawItem);
+            this.comboBoxLang.MeasureItem += new MeasureItemEventHandler(this.comboBox_MeasureItem);
+            this.comboBoxLang.SelectedIndexChanged += new EventHandler(this.comboBoxLang_SelectedIndexChanged);
             // 
             // checkBoxWindowTopMost
             // 
@@ -594,8 +594,8 @@ namespace RenleBex
             this.comboBoxFirstColor.Name = "comboBoxFirstColor";
             this.comboBoxFirstColor.Size = new Size(130, 21);
             this.comboBoxFirstColor.TabIndex = 7;
-            this.comboBoxFirstColor.DrawItem += new DrawItemEventHandler(this.ComboBox1_DrawItem);
-            this.comboBoxFirstColor.MeasureItem += new MeasureItemEventHandler(this.ComboBox1_MeasureItem);
+            this.comboBoxFirstColor.DrawItem += new DrawItemEventHandler(this.comboBoxColor_DrawItem);
+            this.comboBoxFirstColor.MeasureItem += new MeasureItemEventHandler(this.comboBox_MeasureItem);
             // 
             // comboBoxSecondColor
             // 
@@ -608,8 +608,8 @@ namespace RenleBex
             this.comboBoxSecondColor.Name = "comboBoxSecondColor";
             this.comboBoxSecondColor.Size = new Size(130, 21);
             this.comboBoxSecondColor.TabIndex = 8;
-            this.comboBoxSecondColor.DrawItem += new DrawItemEventHandler(this.ComboBox1_DrawItem);
-            this.comboBoxSecondColor.MeasureItem += new MeasureItemEventHandler(this.ComboBox1_MeasureItem);
+            this.comboBoxSecondColor.DrawItem += new DrawItemEventHandler(this.comboBoxColor_DrawItem);
+            this.comboBoxSecondColor.MeasureItem += new MeasureItemEventHandler(this.comboBox_MeasureItem);
             // 
             // labelDescLineColorB
             // 
@@ -665,7 +665,7 @@ namespace RenleBex
             this.trackMainColorOpacity.TabIndex = 11;
             this.trackMainColorOpacity.TickStyle = TickStyle.None;
             this.trackMainColorOpacity.Value = 255;
-            this.trackMainColorOpacity.ValueChanged += new EventHandler(this.TrackBar1_ValueChanged);
+            this.trackMainColorOpacity.ValueChanged += new EventHandler(this.trackOpacity_ValueChanged);
             // 
             // panelGeneric
             // 
@@ -721,7 +721,7 @@ namespace RenleBex
             this.trackPingColorOpacity.TabIndex = 13;
             this.trackPingColorOpacity.TickStyle = TickStyle.None;
             this.trackPingColorOpacity.Value = 255;
-            this.trackPingColorOpacity.ValueChanged += new EventHandler(this.TrackBar1_ValueChanged);
+            this.trackPingColorOpacity.ValueChanged += new EventHandler(this.trackOpacity_ValueChanged);
             // 
             // labelDescPingLineColor
             // 
@@ -743,8 +743,8 @@ namespace RenleBex
             this.comboBoxPingColor.Name = "comboBoxPingColor";
             this.comboBoxPingColor.Size = new Size(130, 21);
             this.comboBoxPingColor.TabIndex = 7;
-            this.comboBoxPingColor.DrawItem += new DrawItemEventHandler(this.ComboBox1_DrawItem);
-            this.comboBoxPingColor.MeasureItem += new MeasureItemEventHandler(this.ComboBox1_MeasureItem);
+            this.comboBoxPingColor.DrawItem += new DrawItemEventHandler(this.comboBoxColor_DrawItem);
+            this.comboBoxPingColor.MeasureItem += new MeasureItemEventHandler(this.comboBox_MeasureItem);
             // 
             // panelPingTool
             // 

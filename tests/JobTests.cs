@@ -92,7 +92,7 @@ namespace LTEWatch.Tests
             using (Bitmap bmp = new Bitmap(260, 16))
             using (Graphics g = Graphics.FromImage(bmp))
             {
-                Call(form, "ComboBox1_DrawItem", Find<ComboBox>(form, list), new DrawItemEventArgs(g, form.Font,
+                Call(form, "comboBoxColor_DrawItem", Find<ComboBox>(form, list), new DrawItemEventArgs(g, form.Font,
                     new Rectangle(0, 0, 260, 16), 1, DrawItemState.None, Color.Black, Color.White));
                 Color c = bmp.GetPixel(10, 8);
                 return new int[] { c.R, c.G, c.B };
