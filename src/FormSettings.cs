@@ -27,7 +27,7 @@ namespace RenleBex
         private Label labelDescTime;
         private Label labelDescUpdateInt;
         private NumericUpDown numericUpdatingInterval;
-        private Label labelDescSecUpdae;
+        private Label labelDescSecUpdate;
         private NumericUpDown numericHistoryTime;
         private Label labelDescSecDiagrams;
         private ComboBox comboBoxFirstColor;
@@ -62,7 +62,7 @@ namespace RenleBex
         private Label labelDescLang;
         private ComboBox comboBoxLang;
 
-        public FormSettings(bool worngPass = false)
+        public FormSettings(bool wrongPass = false)
         {
             this.InitializeComponent();
             this.btnSave.DialogResult = DialogResult.OK;
@@ -107,7 +107,7 @@ namespace RenleBex
             SetLanguage();
 
             btnAbort.Select();
-            if (worngPass)
+            if (wrongPass)
             {
 
                 textPassword.Select();
@@ -144,7 +144,7 @@ namespace RenleBex
                 Localization.getString("LANG_Updateint");
             labelDescTime.Text =
               Localization.getString("LANG_Timediagrams");
-            labelDescSecUpdae.Text =
+            labelDescSecUpdate.Text =
               Localization.getString("LANG_Updateintdesc");
             labelDescSecDiagrams.Text =
               Localization.getString("LANG_Diagramsdesc");
@@ -346,7 +346,7 @@ namespace RenleBex
             this.checkBoxWindowSave = new CheckBox();
             this.numericHistoryTime = new NumericUpDown();
             this.numericUpdatingInterval = new NumericUpDown();
-            this.labelDescSecUpdae = new Label();
+            this.labelDescSecUpdate = new Label();
             this.labelDescTime = new Label();
             this.labelDescUpdateInt = new Label();
             this.labelDescSecDiagrams = new Label();
@@ -469,7 +469,7 @@ namespace RenleBex
             this.groupBoxAdvanced.Controls.Add(this.checkBoxWindowSave);
             this.groupBoxAdvanced.Controls.Add(this.numericHistoryTime);
             this.groupBoxAdvanced.Controls.Add(this.numericUpdatingInterval);
-            this.groupBoxAdvanced.Controls.Add(this.labelDescSecUpdae);
+            this.groupBoxAdvanced.Controls.Add(this.labelDescSecUpdate);
             this.groupBoxAdvanced.Controls.Add(this.labelDescTime);
             this.groupBoxAdvanced.Controls.Add(this.labelDescUpdateInt);
             this.groupBoxAdvanced.Controls.Add(this.labelDescSecDiagrams);
@@ -547,14 +547,14 @@ namespace RenleBex
             this.numericUpdatingInterval.TabIndex = 3;
             this.numericUpdatingInterval.Value = new decimal(new int[] { 15, 0, 0, 65536 });
             // 
-            // labelDescSecUpdae
+            // labelDescSecUpdate
             // 
-            this.labelDescSecUpdae.AutoSize = true;
-            this.labelDescSecUpdae.Location = new Point(180, 43);
-            this.labelDescSecUpdae.Name = "labelDescSecUpdae";
-            this.labelDescSecUpdae.Size = new Size(79, 13);
-            this.labelDescSecUpdae.TabIndex = 4;
-            this.labelDescSecUpdae.Text = "1,1 / 10,0 Sek.";
+            this.labelDescSecUpdate.AutoSize = true;
+            this.labelDescSecUpdate.Location = new Point(180, 43);
+            this.labelDescSecUpdate.Name = "labelDescSecUpdate";
+            this.labelDescSecUpdate.Size = new Size(79, 13);
+            this.labelDescSecUpdate.TabIndex = 4;
+            this.labelDescSecUpdate.Text = "1,1 / 10,0 Sek.";
             // 
             // labelDescTime
             // 
