@@ -17,8 +17,8 @@ namespace RenleBex
         Bitmap off_screen;
         Icon icon;
 
-        ColorFlow back_brush;
-        ColorFlow selected_brush;
+        ColorFlow back_colors;
+        ColorFlow selected_colors;
         SolidBrush text_brush;
         Pen border_pen;
         Pen selected_border_pen;
@@ -54,7 +54,7 @@ namespace RenleBex
         /// </summary>
         public Color PushedColor
         {
-            get { return selected_brush.First; }
+            get { return selected_colors.First; }
             set
             {
 
@@ -89,17 +89,17 @@ namespace RenleBex
             BackColor = Color.FromArgb(2, 32, 154);
             ForeColor = Color.Transparent;
 
-            back_brush = new ColorFlow(Color.FromArgb(239, 247, 252), Color.FromArgb(231, 237, 245));
-            selected_brush = new ColorFlow(Color.FromArgb(207, 230, 253), Color.FromArgb(186, 219, 251));
+            back_colors = new ColorFlow(Color.FromArgb(239, 247, 252), Color.FromArgb(231, 237, 245));
+            selected_colors = new ColorFlow(Color.FromArgb(207, 230, 253), Color.FromArgb(186, 219, 251));
 
             border_pen = new Pen(Color.FromArgb(136, 152, 171));
             selected_border_pen = new Pen(Color.FromArgb(77, 176, 253));
             text_brush = new SolidBrush(Color.FromArgb(29, 29, 29));
         }
 
-        public void SetSelected(bool e)
+        public void SetSelected(bool selected)
         {
-            isSelected = e;
+            isSelected = selected;
             Invalidate();
         }
 
@@ -135,8 +135,8 @@ namespace RenleBex
                 // Inset by one pixel on every side so the fill does not cover the border.
                 Rectangle rect = new Rectangle(1, 1, ClientRectangle.Width - 2, ClientRectangle.Height - 2);
 
-                using (LinearGradientBrush back_grad_brush = new LinearGradientBrush(rect, back_brush.First, back_brush.Second, LinearGradientMode.Vertical))
-                using (LinearGradientBrush selected_grad_brush = new LinearGradientBrush(rect, selected_brush.First, selected_brush.Second, LinearGradientMode.Vertical))
+                using (LinearGradientBrush back_grad_brush = new LinearGradientBrush(rect, back_colors.First, back_colors.Second, LinearGradientMode.Vertical))
+                using (LinearGradientBrush selected_grad_brush = new LinearGradientBrush(rect, selected_colors.First, selected_colors.Second, LinearGradientMode.Vertical))
                     gr.FillRectangle(pushed || isSelected ? selected_grad_brush : back_grad_brush, rect);
 
                 // Draw the text
