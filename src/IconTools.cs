@@ -28,8 +28,7 @@ namespace RenleBex
             IntPtr[] small = new IntPtr[1];
             // A negative index asks for the icon by its resource ID.
             Shell32.ExtractIconEx(file, -icon.ResourceID, large, small, 1);
-            icon.Data = Icon.FromHandle(icon.Size == ShellIconSize.SmallIcon ? small[0] : large[0]);
-            return icon.Data;
+            return Icon.FromHandle(icon.Size == ShellIconSize.SmallIcon ? small[0] : large[0]);
         }
     }
 }
